@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using System.Xml;
 using System.Security.Cryptography;
-using AESEngine;
 
 namespace XmlProject
 {

@@ -2,6 +2,24 @@ namespace XmlProject
 {
     public partial class XmlMerge
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -1180,5 +1198,96 @@ namespace XmlProject
             this.panelFull.ResumeLayout(false);
             this.ResumeLayout(false);
         }
+
+        private System.Windows.Forms.Ribbon xmlMergeRibbon;
+        private System.Windows.Forms.RibbonOrbMenuItem ribbonOrbButtonSave;
+        private System.Windows.Forms.RibbonSeparator ribbonSeparatorFirst;
+        private System.Windows.Forms.RibbonOrbMenuItem ribbonOrbButtonClose;
+        private System.Windows.Forms.RibbonButton ribbonButtonSaveChanges;
+        private System.Windows.Forms.RibbonButton ribbonButtonConvertion;
+        private System.Windows.Forms.RibbonButton ribbonButtonHelpPart;
+        private System.Windows.Forms.RibbonTab ribbonTabXMLDIFF;
+        private System.Windows.Forms.RibbonPanel panelTreeView;
+        private System.Windows.Forms.RibbonButton btnExpandAll;
+        private System.Windows.Forms.RibbonButton btnCollapseAll;
+        private System.Windows.Forms.RibbonButton btnExpand;
+        private System.Windows.Forms.RibbonButton btnCollapse;
+        private System.Windows.Forms.RibbonPanel panelEdit;
+        private System.Windows.Forms.RibbonButton btnUndo;
+        private System.Windows.Forms.RibbonButton btnRedo;
+        private System.Windows.Forms.RibbonPanel panelDifferences;
+        private System.Windows.Forms.RibbonButton btnFirstDiff;
+        private System.Windows.Forms.RibbonButton btnNextDiff;
+        private System.Windows.Forms.RibbonButton btnPreviousDiff;
+        private System.Windows.Forms.RibbonButton btnLastDiff;
+        private System.Windows.Forms.RibbonPanel panelCopy;
+        private System.Windows.Forms.RibbonButton btnCopyL2R;
+        private System.Windows.Forms.RibbonButton btnCopyR2L;
+        private System.Windows.Forms.RibbonButton btnCopyL2RandAdv;
+        private System.Windows.Forms.RibbonButton btnCopyR2LandAdv;
+        private System.Windows.Forms.RibbonButton btnCopyAllL2R;
+        private System.Windows.Forms.RibbonButton btnCopyAllR2L;
+        private System.Windows.Forms.RibbonPanel panelMergeLines;
+        private System.Windows.Forms.RibbonButton btnMergeLines;
+        private System.Windows.Forms.RibbonPanel panelOptions;
+        private System.Windows.Forms.RibbonButton btnOptions;
+        private System.Windows.Forms.RibbonPanel panelRefresh;
+        private System.Windows.Forms.RibbonButton btnRefresh;
+        private System.Windows.Forms.RibbonButton ribbonBtnSave;
+        private System.Windows.Forms.RibbonButton ribbonBtnConverter;
+        private System.Windows.Forms.RibbonButton button;
+        private System.Windows.Forms.RibbonOrbMenuItem ribbonOrbMenuItemSave;
+        private System.Windows.Forms.RibbonOrbMenuItem ribbonOrbMenuItemDiscard;
+        private System.Windows.Forms.RibbonOrbMenuItem ribbonOrbMenuItemTXT2XML;
+        private System.Windows.Forms.RibbonOrbMenuItem ribbonOrbMenuItemXML2TXT;
+        private System.Windows.Forms.RibbonOrbMenuItem ribbonOrbMenuItemClose;
+        private System.Windows.Forms.RibbonButton btnSave;
+        private System.Windows.Forms.RibbonButton btnDiscard;
+        private System.Windows.Forms.RibbonButton btnTxt2Xml;
+        private System.Windows.Forms.RibbonButton btnXml2Txt;
+        private System.Windows.Forms.TreeView rightTree;
+        private System.Windows.Forms.TreeView leftTree;
+        private System.Windows.Forms.RichTextBox rightNodeBox;
+        private System.Windows.Forms.Panel panelRight;
+        private System.Windows.Forms.GroupBox groupBoxTextRight;
+        private System.Windows.Forms.ListView rightAttrView;
+        private System.Windows.Forms.GroupBox groupBoxTextLeft;
+        private System.Windows.Forms.Button rightLoadBtn;
+        private System.Windows.Forms.Panel panelLeft;
+        private System.Windows.Forms.TableLayoutPanel rightTable;
+        private System.Windows.Forms.ToolTip toolTip;
+        private System.Windows.Forms.Button leftLoadBtn;
+        private System.Windows.Forms.Panel logo;
+        private System.Windows.Forms.TextBox status;
+        private System.Windows.Forms.TextBox rightFileBox;
+        private System.Windows.Forms.Button btnCompareLeft;
+        private System.Windows.Forms.Panel bottomBar;
+        private System.Windows.Forms.Panel topBar;
+        private System.Windows.Forms.TextBox leftFileBox;
+        private System.Windows.Forms.Button buttonClose;
+        private System.Windows.Forms.OpenFileDialog openFileDialog;
+        private System.Windows.Forms.Panel leftNodePanel;
+        private System.Windows.Forms.GroupBox groupBoxNodeValue;
+        private System.Windows.Forms.RichTextBox leftNodeBox;
+        private System.Windows.Forms.Panel leftAttrPanel;
+        private System.Windows.Forms.GroupBox groupBoxAttributes;
+        private System.Windows.Forms.TableLayoutPanel leftTable;
+        private System.Windows.Forms.SplitContainer splitContainerCmprLeftRight;
+        private System.Windows.Forms.ListView lvSource;
+        private System.Windows.Forms.ColumnHeader txtLeftPanelColumnLine;
+        private System.Windows.Forms.ColumnHeader txtLeftPanelColumnData;
+        private System.Windows.Forms.TreeView treeViewLeft;
+        private System.Windows.Forms.ListView lvDestination;
+        private System.Windows.Forms.ColumnHeader txtRightPanelColumnLine;
+        private System.Windows.Forms.ColumnHeader txtRightPanelColumnData;
+        private System.Windows.Forms.TreeView treeViewRight;
+        private System.Windows.Forms.Panel panelFull;
+        private System.Windows.Forms.RibbonButton ribbonButtonSavepart;
+        private System.Windows.Forms.RibbonButton ribbonButtonHelp;
+        private System.Windows.Forms.RibbonButton ribbonButton1;
+        private System.Windows.Forms.RibbonButton ribbonButton2;
+        private System.Windows.Forms.RibbonButton ribbonButton3;
+        private System.Windows.Forms.RibbonButton ribbonButton4;
+        private System.Windows.Forms.RibbonButton ribbonButton5;
     }
 }
