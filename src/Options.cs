@@ -1,3 +1,9 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Xml.Linq;
+
 namespace XmlProject
 {
     /// <summary>
@@ -25,5 +31,26 @@ namespace XmlProject
 
 
         #endregion
+
+        /// <summary>
+        /// The settings file beside the program: one element per property, named after it.
+        /// </summary>
+        internal static readonly string SettingsFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "XmlSettings.xml");
+
+        internal static Options Read()
+        {
+            Options options = new Options();
+            XElement root = XDocument.Load(SettingsFile).Root;
+            foreach (PropertyInfo property in typeof(Options).GetProperties())
+            {
+                property.SetValue(options, (string)root.Element(property.Name));
+            }
+            return options;
+        }
+
+        internal void Write()
+        {
+            new XDocument(new XElement("Options", typeof(Options).GetProperties().Select(p => new XElement(p.Name, p.GetValue(this))))).Save(SettingsFile);
+        }
     }
 }

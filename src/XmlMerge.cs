@@ -14,6 +14,440 @@ namespace XmlProject
 {
     public partial class XmlMerge : Form
     {
+        #region Declarations
+        private string _leftXmlPath;
+        private string _rightXmlPath;
+        private MemoryStream _streamXMLInternalBuffer;
+        private string _type;
+        private int _treeNextIndex = 0;
+        private int _countIndex = 0;
+        private int _currentIndex = 0;
+        private List<TreeNode> DiffNodesLeft = new List<TreeNode>();
+        private List<TreeNode> DiffNodesRight = new List<TreeNode>();
+        private ArrayList rep = new ArrayList();
+        private string _tempLeftContents;
+        private string _tempRightContents;
+        private string leftContents;
+        private string rightContents;
+        private string beforeLeftMerge = "";
+        private string beforeRightMerge = "";
+        private bool flagMergeLeft = false;
+        private bool flagMergeRight = false;
+        private bool _collapseIdentical = false;
+        private Stack _stack;
+        private Stack _stackRedo;
+        private Dictionary<String, ListView.ListViewItemCollection> state;
+        private Dictionary<String, ListView.ListViewItemCollection> editState;
+        private Dictionary<String, TreeView> stateTreeview;
+        private Dictionary<String, TreeView> editTreeState;
+        private TreeView restoreLeftTree;
+        private TreeView restoreRightTree;
+        private XmlDocument xDocument;
+        private XmlDocument _leftDocument;
+        private Options _xmlsettings;
+        private string _fcBackGroundColor;
+        private string _fcTextColor;
+        private string _fcLineDiffColor;
+        private string _fcHighlightDiffColor;
+        private string _xmlBackGroundColor;
+        private string _xmlTextColor;
+        private string _xmlNodeDiffColor;
+        private string _xmlHighlightDiffColor;
+        private int mouseClickLineNumber;
+        #endregion
+
+        /// <summary>
+        /// Opens the compare window on the two tag files; the schema is kept in memory for the
+        /// validation of merged contents.
+        /// </summary>
+        public XmlMerge(string leftXmlPath, string rightXmlPath)
+        {
+            InitializeComponent();
+            _leftXmlPath = leftXmlPath;
+            _rightXmlPath = rightXmlPath;
+            _streamXMLInternalBuffer = new MemoryStream();
+            using (Stream schema = typeof(XmlMerge).Assembly.GetManifestResourceStream("XmlProject.TagSchema.xsd"))
+            {
+                schema.CopyTo(_streamXMLInternalBuffer);
+            }
+        }
+
+        /// <summary>
+        /// Method to load both files and the user settings
+        /// </summary>
+        #region Load methods
+        private void XMLMerge_Load(object sender, EventArgs e)
+        {
+            leftContents = File.ReadAllText(_leftXmlPath);
+            rightContents = File.ReadAllText(_rightXmlPath);
+            // A file that is not well-formed XML has no tree, but its text is still compared.
+            try
+            {
+                XmlDocument objLeftDoc = new XmlDocument();
+                XmlDocument objRightDoc = new XmlDocument();
+                objLeftDoc.LoadXml(leftContents);
+                objRightDoc.LoadXml(rightContents);
+                LoadXmlDocument(objLeftDoc, treeViewLeft);
+                LoadXmlDocument(objRightDoc, treeViewRight);
+                ChangeTag(treeViewLeft.Nodes[0], "treeViewLeft");
+                ChangeTag(treeViewRight.Nodes[0], "treeViewRight");
+            }
+            catch (XmlException)
+            {
+                MessageBox.Show(Strings.FileFormatSaveError, Strings.InvalidXml);
+            }
+            restoreLeftTree = Copy(treeViewLeft);
+            restoreRightTree = Copy(treeViewRight);
+            GetUserSettings();
+            _type = _xmlsettings.DisplayMode;
+            LoadFiles(leftContents, rightContents, _type);
+        }
+
+        /// <summary>
+        /// Reads the display mode, the compare flags and the colours from the settings file.
+        /// </summary>
+        private void GetUserSettings()
+        {
+            _xmlsettings = Options.Read();
+            _fcBackGroundColor = _xmlsettings.FcBgColor;
+            _fcTextColor = _xmlsettings.FcTxtColor;
+            _fcLineDiffColor = _xmlsettings.FcLdColor;
+            _fcHighlightDiffColor = _xmlsettings.FcHdColor;
+            _xmlBackGroundColor = _xmlsettings.XmlBgColor;
+            _xmlTextColor = _xmlsettings.XmlTxtColor;
+            _xmlNodeDiffColor = _xmlsettings.XmlNdColor;
+            _xmlHighlightDiffColor = _xmlsettings.XmlHdColor;
+        }
+
+        /// <summary>
+        /// Fills the tree with one node per element: an element with child elements is a node
+        /// named after it, any other element a leaf "Name = value".
+        /// </summary>
+        private void LoadXmlDocument(XmlDocument document, TreeView treeView)
+        {
+            treeView.Nodes.Clear();
+            treeView.Nodes.Add(CreateNode(document.DocumentElement));
+        }
+
+        private static TreeNode CreateNode(XmlElement element)
+        {
+            XmlElement[] children = element.ChildNodes.OfType<XmlElement>().ToArray();
+            if (children.Length == 0)
+            {
+                return new TreeNode(element.Name + " = " + element.InnerText);
+            }
+            TreeNode node = new TreeNode(element.Name);
+            foreach (XmlElement child in children)
+            {
+                node.Nodes.Add(CreateNode(child));
+            }
+            return node;
+        }
+
+        /// <summary>
+        /// Marks the node and all below it as belonging to the named tree.
+        /// </summary>
+        private void ChangeTag(TreeNode node, string treeName)
+        {
+            node.Tag = treeName;
+            foreach (TreeNode child in node.Nodes)
+            {
+                ChangeTag(child, treeName);
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// Method to compare and show both sides
+        /// </summary>
+        #region LoadFiles
+        /// <summary>
+        /// Compares both sides and shows them as two aligned lists or, with "TreeView", as two
+        /// aligned trees. In tree mode the trees are compared as they stand and the texts are set
+        /// to null, so that saving takes the trees.
+        /// </summary>
+        private void LoadFiles(string left, string right, string type)
+        {
+            bool treeMode = type == "TreeView";
+            lvSource.Visible = lvDestination.Visible = !treeMode;
+            treeViewLeft.Visible = treeViewRight.Visible = treeMode;
+            if (treeMode)
+            {
+                _tempLeftContents = null;
+                _tempRightContents = null;
+                DiffNodesLeft = new List<TreeNode>();
+                DiffNodesRight = new List<TreeNode>();
+                ClearTreeDiffs(treeViewLeft.Nodes);
+                ClearTreeDiffs(treeViewRight.Nodes);
+                CompareNodes(treeViewLeft.Nodes, treeViewRight.Nodes, false);
+                if (_collapseIdentical)
+                {
+                    treeViewLeft.CollapseAll();
+                    treeViewRight.CollapseAll();
+                    foreach (TreeNode node in DiffNodesLeft.Concat(DiffNodesRight))
+                    {
+                        for (TreeNode parent = node.Parent; parent != null; parent = parent.Parent)
+                        {
+                            parent.Expand();
+                        }
+                    }
+                }
+                else
+                {
+                    treeViewLeft.ExpandAll();
+                    treeViewRight.ExpandAll();
+                }
+            }
+            else
+            {
+                if (left != null)
+                {
+                    _tempLeftContents = left;
+                }
+                if (right != null)
+                {
+                    _tempRightContents = right;
+                }
+                string[] leftLines = SplitLines(_tempLeftContents);
+                string[] rightLines = SplitLines(_tempRightContents);
+                DifferenceEngine.DiffEngine engine = new DifferenceEngine.DiffEngine();
+                rep = engine.ProcessDiff(leftLines, rightLines, _xmlsettings.IgnoreCase == "True", _xmlsettings.IgnoreBlankSpaces == "True");
+                lvSource.BeginUpdate();
+                lvDestination.BeginUpdate();
+                lvSource.Items.Clear();
+                lvDestination.Items.Clear();
+                for (int i = 0; i < engine.SourceRows.Count; i++)
+                {
+                    lvSource.Items.Add(new ListViewItem(new string[] { (i + 1).ToString(), engine.SourceRows[i] < 0 ? "" : leftLines[engine.SourceRows[i]] }));
+                    lvDestination.Items.Add(new ListViewItem(new string[] { (i + 1).ToString(), engine.DestinationRows[i] < 0 ? "" : rightLines[engine.DestinationRows[i]] }));
+                }
+                ColorListRows();
+                lvSource.EndUpdate();
+                lvDestination.EndUpdate();
+            }
+            int count = DifferenceCount();
+            if (count == 0)
+            {
+                DisableAllButtons();
+            }
+            else
+            {
+                foreach (RibbonButton button in DifferenceButtons())
+                {
+                    button.Enabled = true;
+                }
+                int index = treeMode ? _treeNextIndex : _countIndex;
+                btnPreviousDiff.Enabled = index > 0;
+                btnNextDiff.Enabled = count > 1;
+                if (index < count)
+                {
+                    ShowDifference(index);
+                }
+            }
+            btnExpandAll.Enabled = btnCollapseAll.Enabled = btnExpand.Enabled = btnCollapse.Enabled = treeMode;
+            btnMergeLines.Enabled = !treeMode;
+        }
+
+        private static string[] SplitLines(string text)
+        {
+            text = (text ?? "").Replace("\r\n", "\n").TrimEnd('\n');
+            return text.Length == 0 ? new string[0] : text.Split('\n');
+        }
+
+        /// <summary>
+        /// Colours the rows of changed spans with the line difference colour, the rest with the
+        /// background colour.
+        /// </summary>
+        private void ColorListRows()
+        {
+            foreach (DifferenceEngine.DiffResultSpan span in rep)
+            {
+                Color back = Color.FromArgb(int.Parse(span.Status == DifferenceEngine.DiffResultSpanStatus.NoChange ? _fcBackGroundColor : _fcLineDiffColor));
+                for (int i = span.SourceItemIndex; i < span.SourceItemIndex + span.Length; i++)
+                {
+                    foreach (ListViewItem item in new ListViewItem[] { lvSource.Items[i], lvDestination.Items[i] })
+                    {
+                        item.BackColor = back;
+                        item.ForeColor = Color.FromArgb(int.Parse(_fcTextColor));
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Drops the placeholder nodes of an earlier compare and resets the colours.
+        /// </summary>
+        private void ClearTreeDiffs(TreeNodeCollection nodes)
+        {
+            for (int i = nodes.Count - 1; i >= 0; i--)
+            {
+                if (nodes[i].Text == "")
+                {
+                    nodes.RemoveAt(i);
+                    continue;
+                }
+                nodes[i].BackColor = Color.FromArgb(int.Parse(_xmlBackGroundColor));
+                nodes[i].ForeColor = Color.FromArgb(int.Parse(_xmlTextColor));
+                ClearTreeDiffs(nodes[i].Nodes);
+            }
+        }
+
+        /// <summary>
+        /// Aligns two sibling collections and goes down into the pairs that match. A node with no
+        /// counterpart gets an empty placeholder node on the other side. Below the top level a
+        /// node is matched by its text and the text of its first leaf, so that, for example, a
+        /// Tag is matched by its first property.
+        /// </summary>
+        private void CompareNodes(TreeNodeCollection left, TreeNodeCollection right, bool byFirstLeaf)
+        {
+            DifferenceEngine.DiffEngine engine = new DifferenceEngine.DiffEngine();
+            Func<TreeNode, string> key = node => byFirstLeaf ? FirstLeafKey(node) : node.Text;
+            ArrayList spans = engine.ProcessDiff(left.Cast<TreeNode>().Select(key).ToList(), right.Cast<TreeNode>().Select(key).ToList(),
+                _xmlsettings.IgnoreCase == "True", _xmlsettings.IgnoreBlankSpaces == "True");
+            foreach (DifferenceEngine.DiffResultSpan span in spans)
+            {
+                for (int row = span.SourceItemIndex; row < span.SourceItemIndex + span.Length; row++)
+                {
+                    if (engine.SourceRows[row] < 0)
+                    {
+                        left.Insert(row, new TreeNode(""));
+                    }
+                    if (engine.DestinationRows[row] < 0)
+                    {
+                        right.Insert(row, new TreeNode(""));
+                    }
+                    if (span.Status == DifferenceEngine.DiffResultSpanStatus.NoChange)
+                    {
+                        CompareNodes(left[row].Nodes, right[row].Nodes, true);
+                    }
+                    else
+                    {
+                        DiffNodesLeft.Add(left[row]);
+                        DiffNodesRight.Add(right[row]);
+                        left[row].BackColor = right[row].BackColor = Color.FromArgb(int.Parse(_xmlNodeDiffColor));
+                    }
+                }
+            }
+        }
+
+        private static string FirstLeafKey(TreeNode node)
+        {
+            return node.Nodes.Count == 0 ? node.Text : node.Text + "/" + FirstLeafKey(node.Nodes[0]);
+        }
+
+        private RibbonButton[] DifferenceButtons()
+        {
+            return new RibbonButton[] { btnFirstDiff, btnNextDiff, btnPreviousDiff, btnLastDiff, btnCopyL2R, btnCopyR2L,
+                btnCopyL2RandAdv, btnCopyR2LandAdv, btnCopyAllL2R, btnCopyAllR2L };
+        }
+
+        /// <summary>
+        /// Turns off the difference navigation and copy buttons.
+        /// </summary>
+        private void DisableAllButtons()
+        {
+            foreach (RibbonButton button in DifferenceButtons())
+            {
+                button.Enabled = false;
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// Method to move between the differences
+        /// </summary>
+        #region Navigation methods
+        /// <summary>
+        /// Only changed spans count as differences in list mode; in tree mode the differing
+        /// node pairs do.
+        /// </summary>
+        private DifferenceEngine.DiffResultSpan[] ListDifferences()
+        {
+            return rep.Cast<DifferenceEngine.DiffResultSpan>().Where(g => g.Status != DifferenceEngine.DiffResultSpanStatus.NoChange).ToArray();
+        }
+
+        private int DifferenceCount()
+        {
+            return _type == "TreeView" ? DiffNodesLeft.Count : ListDifferences().Length;
+        }
+
+        /// <summary>
+        /// Makes the difference at index the current one: highlighted, selected and shown.
+        /// </summary>
+        private void ShowDifference(int index)
+        {
+            if (_type == "TreeView")
+            {
+                _treeNextIndex = index;
+                for (int i = 0; i < DiffNodesLeft.Count; i++)
+                {
+                    DiffNodesLeft[i].BackColor = DiffNodesRight[i].BackColor = Color.FromArgb(int.Parse(i == index ? _xmlHighlightDiffColor : _xmlNodeDiffColor));
+                }
+                treeViewLeft.SelectedNode = DiffNodesLeft[index];
+                treeViewRight.SelectedNode = DiffNodesRight[index];
+            }
+            else
+            {
+                _countIndex = index;
+                ColorListRows();
+                ChangeColor(ListDifferences()[index]);
+            }
+            btnPreviousDiff.Enabled = index > 0;
+            btnNextDiff.Enabled = DifferenceCount() > 1;
+        }
+
+        private int CurrentDifference()
+        {
+            return _type == "TreeView" ? _treeNextIndex : _countIndex;
+        }
+
+        private void btnFirstDiff_Click(object sender, EventArgs e)
+        {
+            ShowDifference(0);
+        }
+
+        /// <summary>
+        /// From the last difference, Next goes round to the first.
+        /// </summary>
+        private void btnNextDiff_Click(object sender, EventArgs e)
+        {
+            ShowDifference((CurrentDifference() + 1) % DifferenceCount());
+        }
+
+        private void btnPreviousDiff_Click(object sender, EventArgs e)
+        {
+            ShowDifference(Math.Max(CurrentDifference() - 1, 0));
+        }
+
+        private void btnLastDiff_Click(object sender, EventArgs e)
+        {
+            ShowDifference(DifferenceCount() - 1);
+        }
+
+        private void lvSource_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SelectSameRow(lvSource, lvDestination);
+        }
+
+        private void lvDestination_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SelectSameRow(lvDestination, lvSource);
+        }
+
+        private static void SelectSameRow(ListView from, ListView to)
+        {
+            if (from.SelectedIndices.Count > 0 && from.SelectedIndices[0] < to.Items.Count)
+            {
+                int row = from.SelectedIndices[0];
+                if (!to.Items[row].Selected)
+                {
+                    to.Items[row].Selected = true;
+                }
+                to.EnsureVisible(row);
+            }
+        }
+        #endregion
+
         /// <summary>
         /// Method to perform xml file compare events
         /// </summary>
@@ -32,17 +466,17 @@ namespace XmlProject
                 {
                     leftNode = DiffNodesLeft[_treeNextIndex];
                     rightNode = DiffNodesRight[_treeNextIndex];
-                    // This needs a selected left node that has a parent. A selected root node has
-                    // no Parent, so the Insert below would throw a NullReferenceException.
-                    TreeNode leftParentNode = treeViewLeft.SelectedNode.Parent;
+                    // A selected root node has no Parent, so the left tree's own node collection
+                    // takes the copy instead.
+                    TreeNodeCollection leftParentNodes = treeViewLeft.SelectedNode.Parent == null ? treeViewLeft.Nodes : treeViewLeft.SelectedNode.Parent.Nodes;
                     // The clone is retagged for the left tree, so later handlers treat it as a
                     // left-side node.
                     TreeNode rightSelectedNode = (TreeNode)treeViewRight.SelectedNode.Clone();
                     ChangeTag(rightSelectedNode, "treeViewLeft");
                     //Insert refreshed Right node into Left tree
-                    leftParentNode.Nodes.Insert(treeViewLeft.SelectedNode.Index, rightSelectedNode);
+                    leftParentNodes.Insert(treeViewLeft.SelectedNode.Index, rightSelectedNode);
                     //Remove old left node
-                    leftParentNode.Nodes.RemoveAt(treeViewLeft.SelectedNode.Index);
+                    leftParentNodes.RemoveAt(treeViewLeft.SelectedNode.Index);
                     //Change color attributes on selected
                     treeViewLeft.SelectedNode.BackColor = Color.FromArgb(int.Parse(_xmlBackGroundColor));
                     treeViewRight.SelectedNode.BackColor = Color.FromArgb(int.Parse(_xmlBackGroundColor));
@@ -192,6 +626,87 @@ namespace XmlProject
             } 
             
         }
+        private void btnCopyL2R_Click(object sender, EventArgs e)
+        {
+            CopyDifference(true, false);
+        }
+
+        private void btnCopyR2L_Click(object sender, EventArgs e)
+        {
+            CopyDifference(false, false);
+        }
+
+        private void btnCopyL2RandAdv_Click(object sender, EventArgs e)
+        {
+            CopyDifference(true, true);
+        }
+
+        /// <summary>
+        /// Copies the current difference from one side to the other after an undo snapshot, as
+        /// btnCopyR2LandAdv_Click does. The copied difference drops out, so the same index then
+        /// points at the next one. Past the end, advancing goes round to the first difference in
+        /// tree mode and turns the advancing buttons off in list mode; without advancing, the last
+        /// difference becomes the current one.
+        /// </summary>
+        private void CopyDifference(bool leftToRight, bool advance)
+        {
+            modify();
+            int index = Math.Min(CurrentDifference(), DifferenceCount() - 1);
+            if (_type == "TreeView")
+            {
+                TreeNode source = (leftToRight ? DiffNodesLeft : DiffNodesRight)[index];
+                TreeNode target = (leftToRight ? DiffNodesRight : DiffNodesLeft)[index];
+                TreeView targetTree = leftToRight ? treeViewRight : treeViewLeft;
+                TreeNode copy = (TreeNode)source.Clone();
+                ChangeTag(copy, targetTree.Name);
+                TreeNodeCollection nodes = target.Parent == null ? targetTree.Nodes : target.Parent.Nodes;
+                int position = target.Index;
+                nodes.RemoveAt(position);
+                nodes.Insert(position, copy);
+                LoadFiles(null, null, _type);
+            }
+            else
+            {
+                DifferenceEngine.DiffResultSpan span = ListDifferences()[index];
+                ListView from = leftToRight ? lvSource : lvDestination;
+                ListView to = leftToRight ? lvDestination : lvSource;
+                for (int i = span.SourceItemIndex; i < span.SourceItemIndex + span.Length; i++)
+                {
+                    ListViewItem item = (ListViewItem)from.Items[i].Clone();
+                    to.Items.RemoveAt(i);
+                    to.Items.Insert(i, item);
+                }
+                changeValues();
+                LoadFiles(_tempLeftContents, _tempRightContents, _type);
+            }
+            int count = DifferenceCount();
+            if (count == 0)
+            {
+                _currentIndex = 0;
+                DisableAllButtons();
+            }
+            else if (index < count)
+            {
+                ShowDifference(index);
+            }
+            else if (!advance)
+            {
+                ShowDifference(count - 1);
+            }
+            else if (_type == "TreeView")
+            {
+                ShowDifference(0);
+            }
+            else
+            {
+                _currentIndex = 0;
+                btnCopyR2LandAdv.Enabled = false;
+                btnCopyL2RandAdv.Enabled = false;
+                btnPreviousDiff.Enabled = false;
+                btnNextDiff.Enabled = false;
+            }
+        }
+
         /// <summary>
         /// Replace the whole right side with the left side. An undo snapshot is taken first.
         /// </summary>
