@@ -477,6 +477,9 @@ namespace XmlProject
                     leftParentNodes.Insert(treeViewLeft.SelectedNode.Index, rightSelectedNode);
                     //Remove old left node
                     leftParentNodes.RemoveAt(treeViewLeft.SelectedNode.Index);
+                    // Removing a selected root can leave the tree with no selection, so the copy
+                    // is selected in its place.
+                    treeViewLeft.SelectedNode = rightSelectedNode;
                     //Change color attributes on selected
                     treeViewLeft.SelectedNode.BackColor = Color.FromArgb(int.Parse(_xmlBackGroundColor));
                     treeViewRight.SelectedNode.BackColor = Color.FromArgb(int.Parse(_xmlBackGroundColor));
