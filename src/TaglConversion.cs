@@ -39,7 +39,7 @@ namespace XmlProject
             }
             catch (Exception ex)
             {
-                MessageBox.Show(this, "The file could not be converted: " + ex.Message, Text);
+                MessageBox.Show(this, ex.Message, "The file could not be converted");
             }
         }
 
