@@ -64,6 +64,7 @@ namespace XmlProject.Tests
             string source = Path.GetTempFileName(), destination = Path.GetTempFileName();
             File.WriteAllText(source, "<Root><CommentHeader>H</CommentHeader><Tag>" + tag + "</Tag></Root>");
             new Xml2TxtConversion().ConvertXml2Txt(source, destination);
+            Assert.Equal(new byte[] { 0xFF, 0xFE }, File.ReadAllBytes(destination).Take(2));
             return File.ReadAllText(destination, Encoding.Unicode).Replace(Environment.NewLine, "\n");
         }
 
