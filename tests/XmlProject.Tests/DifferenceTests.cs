@@ -101,6 +101,8 @@ namespace XmlProject.Tests
                 Assert.Equal(second, Current(window));
                 window.Click("btnCopyL2RandAdv");
                 Assert.Equal(last, Current(window));
+                Assert.Contains(mode == "TreeView" ? "LogDeadBand = 5" : "<LogDeadBand>5</LogDeadBand>", mode == "TreeView"
+                    ? window.Get<TreeView>("treeViewRight").Nodes[0].Nodes[1].Nodes[3].Nodes[3].Text : window.Rows("lvDestination")[28]);
                 window.Click("btnCopyL2RandAdv");
                 Assert.Empty(CompareWindowTests.Spans(window).Concat(window.DiffTexts("DiffNodesLeft")));
                 Assert.Equal(window.Rows("lvSource"), window.Rows("lvDestination"));
