@@ -236,7 +236,7 @@ namespace XmlProject
                 {
                     button.Enabled = true;
                 }
-                int index = treeMode ? _treeNextIndex : _countIndex;
+                int index = CurrentDifference();
                 btnPreviousDiff.Enabled = index > 0;
                 btnNextDiff.Enabled = count > 1;
                 if (index < count)
@@ -260,6 +260,7 @@ namespace XmlProject
         /// </summary>
         private void ColorListRows()
         {
+            Color fore = Color.FromArgb(int.Parse(_fcTextColor));
             foreach (DifferenceEngine.DiffResultSpan span in rep)
             {
                 Color back = Color.FromArgb(int.Parse(span.Status == DifferenceEngine.DiffResultSpanStatus.NoChange ? _fcBackGroundColor : _fcLineDiffColor));
@@ -268,7 +269,7 @@ namespace XmlProject
                     foreach (ListViewItem item in new ListViewItem[] { lvSource.Items[i], lvDestination.Items[i] })
                     {
                         item.BackColor = back;
-                        item.ForeColor = Color.FromArgb(int.Parse(_fcTextColor));
+                        item.ForeColor = fore;
                     }
                 }
             }
