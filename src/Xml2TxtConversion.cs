@@ -16,12 +16,17 @@ namespace XmlProject
         public void ConvertXml2Txt(string sourceFilePath, string destinationFilePath)
         {
             StringBuilder mappingStream = new StringBuilder();
-            XmlTextReader r = new XmlTextReader(sourceFilePath);
-            r.WhitespaceHandling = WhitespaceHandling.None;
-            // With no resolver, DTDs and external entities referenced by the source are not
-            // fetched.
-            r.XmlResolver = null;
-            XDocument xdoc = XDocument.Load(r);
+            XDocument xdoc;
+            // The reader is closed once the document is loaded, or when loading fails, so the
+            // source file is not left open.
+            using (XmlTextReader r = new XmlTextReader(sourceFilePath))
+            {
+                r.WhitespaceHandling = WhitespaceHandling.None;
+                // With no resolver, DTDs and external entities referenced by the source are not
+                // fetched.
+                r.XmlResolver = null;
+                xdoc = XDocument.Load(r);
+            }
             // Throws NullReferenceException if the root has no CommentHeader element.
             mappingStream.Append(xdoc.Root.Element("CommentHeader").Value + Environment.NewLine);
 
@@ -84,10 +89,9 @@ namespace XmlProject
                         }
                         if (p.Name == "ConstantValue")
                         {
-                            // The opening "<[" here is closed by the ClassMemberName branch. That
-                            // means ConstantValue must come before ClassMemberName, or the angle
-                            // brackets in the row will not pair up.
-                            mappingStream.Append("<[" + p.Value + "]");
+                            // ConstantValue is a column of its own; ClassMemberName writes its
+                            // own "<[0].member>" column after it.
+                            mappingStream.Append("<[" + p.Value + "]>|");
                         }
                         else if (p.Name == "ClassMemberName")
                         {
@@ -187,7 +191,9 @@ namespace XmlProject
                         }
                         else
                         {
-                            if (string.IsNullOrEmpty(p.Value.ToString()))
+                            // An empty RateUnit goes on to AlarmValuesXMLCheck, so that it is
+                            // still counted as a message.
+                            if (string.IsNullOrEmpty(p.Value.ToString()) && p.Name != "RateUnit")
                                 mappingStream.Append(p.Value + " |");
                             //these are to skip some elements that are empty in the xml but should not be empty in sql
                             else if (p.Name == "Alarm")

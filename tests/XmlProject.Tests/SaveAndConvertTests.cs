@@ -64,6 +64,7 @@ namespace XmlProject.Tests
             string source = Path.GetTempFileName(), destination = Path.GetTempFileName();
             File.WriteAllText(source, "<Root><CommentHeader>H</CommentHeader><Tag>" + tag + "</Tag></Root>");
             new Xml2TxtConversion().ConvertXml2Txt(source, destination);
+            File.Open(source, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
             Assert.Equal(new byte[] { 0xFF, 0xFE }, File.ReadAllBytes(destination).Take(2));
             return File.ReadAllText(destination, Encoding.Unicode).Replace(Environment.NewLine, "\n");
         }
@@ -76,7 +77,7 @@ namespace XmlProject.Tests
                 + "<AlarmProperties><ArrayIndex>2</ArrayIndex><ClassMemberName>Speed</ClassMemberName><Translation>Enabled</Translation><MnemonicAck>ACK</MnemonicAck><AlarmType>HiHi</AlarmType><RateUnit>1/min</RateUnit></AlarmProperties>"
                 + "<HistoryProperties><ArrayIndex>0</ArrayIndex><ClassMemberName></ClassMemberName><HistoryEnabled>Enabled</HistoryEnabled><LogDeadBand>5</LogDeadBand></HistoryProperties>"
                 + "<ItemParameters><ArrayIndex>1</ArrayIndex><ClassMemberName>Speed</ClassMemberName><Used>Yes</Used></ItemParameters>");
-            Assert.Equal("H\n#Pump1|Analog|1| |\n#Parameters\n<[0]<[0].Speed>|1|1|rpm|\n#Alarm\n<[2].Speed>|3|1|ACK|1|1|1|\n"
+            Assert.Equal("H\n#Pump1|Analog|1| |\n#Parameters\n<[0]>|<[0].Speed>|1|1|rpm|\n#Alarm\n<[2].Speed>|3|1|ACK|1|1|1|\n"
                 + "#History\n<[0]>|1|Enabled|5|\n#ItemParameters\n<[1].Speed>|1|Yes|\n#", text);
         }
 
@@ -86,7 +87,7 @@ namespace XmlProject.Tests
         [InlineData("<TagProperties><Scope>Cloud</Scope></TagProperties>", "# |")]
         [InlineData("<TagProperties/><TagParameters><RetentiveParameters>Enabled</RetentiveParameters><EnableDeadBand>Disabled</EnableDeadBand><Smoothing>Maybe</Smoothing><Other>Enabled</Other></TagParameters>", "1|0| |Enabled|")]
         [InlineData("<TagProperties/><AlarmProperties><Translation>Disabled</Translation><AlarmType>Hi/On</AlarmType></AlarmProperties><AlarmProperties><AlarmType>Deviation-</AlarmType><Limit>7</Limit></AlarmProperties><AlarmProperties><AlarmType>Other</AlarmType></AlarmProperties>", "3|0|2|\n64|7|\n |")]
-        [InlineData("<TagProperties/><AlarmProperties><MnemonicAck>A</MnemonicAck><RateUnit>1/sec</RateUnit><RateUnit>1/hor</RateUnit><RateUnit>1/day</RateUnit></AlarmProperties><AlarmProperties><MnemonicAck></MnemonicAck><RateUnit>1/min</RateUnit></AlarmProperties>", "A|3|0|4| |\n |1|1|")]
+        [InlineData("<TagProperties/><AlarmProperties><MnemonicAck>A</MnemonicAck><RateUnit>1/sec</RateUnit><RateUnit>1/hor</RateUnit><RateUnit>1/day</RateUnit></AlarmProperties><AlarmProperties><MnemonicAck></MnemonicAck><RateUnit>1/min</RateUnit><RateUnit/></AlarmProperties>", "A|3|0|4| |\n |2|1| |")]
         [InlineData("<TagProperties/><AlarmProperties><Selection>S</Selection><CustomField>C</CustomField><Limit>5</Limit></AlarmProperties><AlarmProperties><Selection>S</Selection></AlarmProperties>", "S\u0005\tC|5|\nS\u0005|")]
         public void ConversionRules(string tag, string rows)
         {
@@ -112,6 +113,7 @@ namespace XmlProject.Tests
                 Window.Answer<Form>(box => { caption = box.Text; box.Close(); });
                 Window.Control<Button>(conversion, "btnConvert").PerformClick();
                 Assert.Equal("The file could not be converted", caption);
+                File.Open(window.LeftPath, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
                 Assert.Contains(conversion, Application.OpenForms.OfType<TaglConversion>());
                 conversion.Close();
             }
