@@ -15,8 +15,8 @@ namespace XmlProject
     {
         /// <summary>
         /// Parses the left merged text and validates it against the stored schema. On any failure
-        /// the flag keeps its earlier value; btnMergeLines_Click resets it to false before each
-        /// merge.
+        /// the flag is cleared, so that an earlier pass does not let a refused text be saved;
+        /// btnMergeLines_Click also resets it to false before each merge.
         /// </summary>
         public bool LeftMergeValidate()
         {
@@ -43,7 +43,7 @@ namespace XmlProject
                 }
                 catch (Exception)
                 {
-
+                    flagMergeLeft = false;
                 }
             }
             return flagMergeLeft;
@@ -75,7 +75,7 @@ namespace XmlProject
                 }
                 catch (Exception)
                 {
-
+                    flagMergeRight = false;
                 }
             }
             return flagMergeRight;

@@ -1378,6 +1378,7 @@ namespace XmlProject
                     }
                     catch (Exception)
                     {
+                        MessageBox.Show(Strings.FileFormatSaveError, Strings.InvalidXml);
                     }
                 }
 

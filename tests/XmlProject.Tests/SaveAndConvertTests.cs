@@ -59,6 +59,26 @@ namespace XmlProject.Tests
             }
         }
 
+        [Fact]
+        public void ACopyThatIsNotWellFormedIsNotSavedAfterAnEarlierSave()
+        {
+            using (Window window = new Window("ListView", "<Root>\n<CommentHeader>a</CommentHeader>\n<Tag>\n<TagProperties>\n<X/>\n</TagProperties>\n</Tag>\n</Root>",
+                "<Root>\n<CommentHeader>a</CommentHeader>\n<Tag>\n<TagProperties>\n</TagProperties>\n<TagParameters>\n<X/>\n</TagParameters>\n</Tag>\n</Root>"))
+            {
+                Save(window);
+                string left = File.ReadAllText(window.LeftPath), caption = null;
+                window.Click("btnCopyR2L");
+                Window.Answer<SaveChanges>(dialog =>
+                {
+                    Window.Answer<Form>(box => { caption = box.Text; box.Close(); });
+                    Window.Control<Button>(dialog, "btnOK").PerformClick();
+                });
+                window.Click("ribbonOrbButtonSave");
+                Assert.Equal("Invalid XML", caption);
+                Assert.Equal(left, File.ReadAllText(window.LeftPath));
+            }
+        }
+
         private static string Convert(string tag)
         {
             string source = Path.GetTempFileName(), destination = Path.GetTempFileName();
