@@ -281,15 +281,16 @@ namespace XmlProject
                     string[] words = null;
                     if (childNode.Text.Contains('='))
                     {
-                        // A leaf is split on " = ", so "Port = 80" becomes <Port>80</Port>. A leaf
-                        // with no value, such as "Name = ", yields one word and produces an empty
-                        // element. Leaves without '=' are written nowhere.
+                        // A leaf is split on " = ", so "Port = 80" becomes <Port>80</Port>; the
+                        // value is escaped, so "R&D" is written as R&amp;D. A leaf with no value,
+                        // such as "Name = ", yields one word and produces an empty element.
+                        // Leaves without '=' are written nowhere.
                         words = childNode.Text.Split(new string[] { " = " }, StringSplitOptions.RemoveEmptyEntries);
                         sb.Append("<" + words[0] + ">");
 
                         if (words.Count() > 1 && words[1] != null)
                         {
-                            sb.Append(words[1]);
+                            sb.Append(System.Security.SecurityElement.Escape(words[1]));
                         }
                         sb.Append("</" + words[0] + ">");
                         sb.Append(Environment.NewLine);

@@ -38,6 +38,17 @@ namespace XmlProject.Tests
         }
 
         [Fact]
+        public void TreeModeSavesAValueThatXmlMustEscape()
+        {
+            using (Window window = new Window("TreeView", "<Root><CommentHeader>R&amp;D</CommentHeader></Root>", "<Root><CommentHeader>a</CommentHeader></Root>"))
+            {
+                window.Click("btnCopyL2R");
+                Save(window);
+                Assert.Contains("<CommentHeader>R&amp;D</CommentHeader>", File.ReadAllText(window.RightPath));
+            }
+        }
+
+        [Fact]
         public void AMergeThatTheSchemaRefusesIsNotSaved()
         {
             using (Window window = new Window("ListView"))
