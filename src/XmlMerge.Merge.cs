@@ -27,7 +27,6 @@ namespace XmlProject
                 // ASCII encoding replaces non-ASCII characters with '?' before parsing.
                 Byte[] byteArray = System.Text.Encoding.ASCII.GetBytes(_tempLeftContents);
                 MemoryStream stream = new MemoryStream(byteArray);
-                XmlSchemaSet schema = new XmlSchemaSet();
                 StreamReader reader = new StreamReader(_streamXMLInternalBuffer);
                 // The shared schema buffer is rewound because earlier reads leave its position at
                 // the end.
@@ -59,7 +58,6 @@ namespace XmlProject
                 doc.XmlResolver = null;
                 Byte[] byteArray = System.Text.Encoding.ASCII.GetBytes(_tempRightContents);
                 MemoryStream stream = new MemoryStream(byteArray);
-                XmlSchemaSet schema = new XmlSchemaSet();
                 StreamReader reader = new StreamReader(_streamXMLInternalBuffer);
                 reader.BaseStream.Position = 0;
                 System.Xml.Schema.XmlSchema s = System.Xml.Schema.XmlSchema.Read(reader, null);
@@ -157,8 +155,7 @@ namespace XmlProject
                 if (chkRighttoLeft == true)
                 {
 
-                    int count = 0;
-                    for (int i = intStartLine; i <= intEndLine; i++,count++)
+                    for (int i = intStartLine; i <= intEndLine; i++)
                     {
 
                         list.Add(lvDestination.Items[i].SubItems[1].Text);
@@ -182,8 +179,7 @@ namespace XmlProject
 
                 else
                 {
-                    int count = 0;
-                    for (int i = intStartLine; i <= intEndLine; i++, count++)
+                    for (int i = intStartLine; i <= intEndLine; i++)
                     {
                         list.Add(lvSource.Items[i].SubItems[1].Text);
                     }
@@ -271,21 +267,19 @@ namespace XmlProject
         private static void parseNode(TreeNode tn, StringBuilder sb)
         {
             IEnumerator myEnumerator = tn.Nodes.GetEnumerator();
-            string tagName = "";
-            tagName = tn.Text;
+            string tagName = tn.Text;
             while (myEnumerator.MoveNext())
             {
                 TreeNode childNode = (TreeNode)myEnumerator.Current;
                 if (childNode.GetNodeCount(true) == 0)
                 {
-                    string[] words = null;
                     if (childNode.Text.Contains('='))
                     {
                         // A leaf is split on " = ", so "Port = 80" becomes <Port>80</Port>; the
                         // value is escaped, so "R&D" is written as R&amp;D. A leaf with no value,
                         // such as "Name = ", yields one word and produces an empty element.
                         // Leaves without '=' are written nowhere.
-                        words = childNode.Text.Split(new string[] { " = " }, StringSplitOptions.RemoveEmptyEntries);
+                        string[] words = childNode.Text.Split(new string[] { " = " }, StringSplitOptions.RemoveEmptyEntries);
                         sb.Append("<" + words[0] + ">");
 
                         if (words.Count() > 1 && words[1] != null)
