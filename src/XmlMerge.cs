@@ -462,11 +462,10 @@ namespace XmlProject
                 // Copy one diff from right to left, then advance. The undo snapshot is taken first
                 // so the copy can be undone. In tree mode, _treeNextIndex indexes DiffNodesLeft
                 // and DiffNodesRight in parallel, and both lists must have the same count.
-                TreeNode leftNode = new TreeNode(),rightNode = new TreeNode();
                 if (_treeNextIndex < DiffNodesLeft.Count())
                 {
-                    leftNode = DiffNodesLeft[_treeNextIndex];
-                    rightNode = DiffNodesRight[_treeNextIndex];
+                    TreeNode leftNode = DiffNodesLeft[_treeNextIndex];
+                    TreeNode rightNode = DiffNodesRight[_treeNextIndex];
                     // A selected root node has no Parent, so the left tree's own node collection
                     // takes the copy instead.
                     TreeNodeCollection leftParentNodes = treeViewLeft.SelectedNode.Parent == null ? treeViewLeft.Nodes : treeViewLeft.SelectedNode.Parent.Nodes;
@@ -551,11 +550,10 @@ namespace XmlProject
                 // Only changed spans count as differences, and _countIndex is a position in this
                 // filtered array. Example: spans [NoChange, Replace, NoChange, Add] give an array
                 // of length 2, where index 1 is the Add span.
-                DifferenceEngine.DiffResultSpan[] OnlyTrueValues = rep.Cast<DifferenceEngine.DiffResultSpan>().Where(g => g.Status != DifferenceEngine.DiffResultSpanStatus.NoChange).ToArray();
-                DifferenceEngine.DiffResultSpan drsFirst = null;
+                DifferenceEngine.DiffResultSpan[] differences = rep.Cast<DifferenceEngine.DiffResultSpan>().Where(g => g.Status != DifferenceEngine.DiffResultSpanStatus.NoChange).ToArray();
                 // If _countIndex is out of range here, this indexing throws before the null check
                 // below is reached.
-                drsFirst = OnlyTrueValues[_countIndex];
+                DifferenceEngine.DiffResultSpan drsFirst = differences[_countIndex];
                 if (drsFirst != null)
                 {
                     // Each destination line of the span replaces the source line at the same
@@ -563,8 +561,7 @@ namespace XmlProject
                     // for line, as LoadFiles builds them.
                     for (int i = 0; i < drsFirst.Length; i++)
                     {
-                        int s = 0;
-                        s = drsFirst.DestinationItemIndex;
+                        int s = drsFirst.DestinationItemIndex;
                         ListViewItem dscrItem = lvDestination.Items[s + i];
                         ListViewItem srcItem = (ListViewItem)dscrItem.Clone();
                         lvSource.Items.RemoveAt(s + i);
@@ -583,18 +580,17 @@ namespace XmlProject
                 LoadFiles(_tempLeftContents, _tempRightContents, _type);
                 // The spans are recomputed after the reload. The copied span has dropped out, so
                 // _countIndex now points at the next difference.
-                OnlyTrueValues = rep.Cast<DifferenceEngine.DiffResultSpan>().Where(g => g.Status != DifferenceEngine.DiffResultSpanStatus.NoChange).ToArray();
-                drsFirst = null;
+                differences = rep.Cast<DifferenceEngine.DiffResultSpan>().Where(g => g.Status != DifferenceEngine.DiffResultSpanStatus.NoChange).ToArray();
                 // Past the end: the advancing buttons are turned off, but the single-copy buttons
                 // stay as they are unless no differences remain at all.
-                if (_countIndex >= OnlyTrueValues.Length)
+                if (_countIndex >= differences.Length)
                 {
                     _currentIndex = 0;
                     btnCopyR2LandAdv.Enabled = false;
                     btnCopyL2RandAdv.Enabled = false;
                     btnPreviousDiff.Enabled = false;
                     btnNextDiff.Enabled = false;
-                    if (OnlyTrueValues.Length == 0)
+                    if (differences.Length == 0)
                     {
                         DisableAllButtons();
                         return;
@@ -603,7 +599,7 @@ namespace XmlProject
                 }
                 else
                 {
-                    drsFirst = OnlyTrueValues[_countIndex];
+                    drsFirst = differences[_countIndex];
                     ChangeColor(drsFirst);
                     btnCopyR2LandAdv.Enabled = true;
                     btnCopyL2RandAdv.Enabled = true;
@@ -618,7 +614,7 @@ namespace XmlProject
                     {
                         btnPreviousDiff.Enabled = true;
                     }
-                    if (OnlyTrueValues.Length > 0)
+                    if (differences.Length > 0)
                     {
                         btnNextDiff.Enabled = true;
                     }
@@ -784,16 +780,12 @@ namespace XmlProject
         /// </summary>
         #region Treeview Copy Methods
 
-        public TreeView Copy(TreeView treeview1)
+        public TreeView Copy(TreeView source)
         {
             TreeView tree = new TreeView();
-            tree.Nodes.Clear();
-            TreeNode t;
-            TreeNode tn;
-            foreach (TreeNode node in treeview1.Nodes)
+            foreach (TreeNode node in source.Nodes)
             {
-                t = node;
-                tn = (TreeNode)t.Clone();
+                TreeNode tn = (TreeNode)node.Clone();
                 if (tn.Text != "")
                 {
                     tree.Nodes.Add(tn);
@@ -812,23 +804,20 @@ namespace XmlProject
         /// is found, the original node is also set as the right tree's top and selected node. That
         /// only takes effect when the source tree is treeViewRight itself.
         /// </summary>
-        public void CopyLeft(TreeView treeview1)
+        public void CopyLeft(TreeView source)
         {
             treeViewLeft.Nodes.Clear();
-            TreeNode t;
-            TreeNode tn;
-            foreach (TreeNode node in treeview1.Nodes)
+            foreach (TreeNode node in source.Nodes)
             {
-                t = node;
-                tn = (TreeNode)t.Clone();
+                TreeNode tn = (TreeNode)node.Clone();
                 if (tn.Text != "")
                 {
                     treeViewLeft.Nodes.Add(tn);
                 }
                 if (tn.Text == "Root")
                 {
-                    treeViewRight.TopNode = t;
-                    treeViewRight.SelectedNode = t;
+                    treeViewRight.TopNode = node;
+                    treeViewRight.SelectedNode = node;
                     treeViewLeft.TopNode = tn;
                     treeViewLeft.SelectedNode = tn;
                 }
@@ -839,23 +828,20 @@ namespace XmlProject
         /// This mirrors CopyLeft: clones go to the right tree, and the original "Root" node is
         /// pushed into the left tree's selection.
         /// </summary>
-        public void CopyRight(TreeView treeview1)
+        public void CopyRight(TreeView source)
         {
             treeViewRight.Nodes.Clear();
-            TreeNode t;
-            TreeNode tn;
-            foreach (TreeNode node in treeview1.Nodes)
+            foreach (TreeNode node in source.Nodes)
             {
-                t = node;
-                tn = (TreeNode)t.Clone();
+                TreeNode tn = (TreeNode)node.Clone();
                 if (tn.Text != "")
                 {
                     treeViewRight.Nodes.Add(tn);
                 }
                 if (tn.Text == "Root")
                 {
-                    treeViewLeft.TopNode = t;
-                    treeViewLeft.SelectedNode = t;
+                    treeViewLeft.TopNode = node;
+                    treeViewLeft.SelectedNode = node;
                     treeViewRight.TopNode = tn;
                     treeViewRight.SelectedNode = tn;
                 }
@@ -879,10 +865,6 @@ namespace XmlProject
         {
             if (_type == "TreeView")
             {
-                TreeView leftNode = new TreeView();
-                TreeView rightNode = new TreeView();
-                leftNode.Nodes.Clear();
-                rightNode.Nodes.Clear();
                 // In tree mode there is no null or empty check on the redo stack. It is only safe
                 // while btnRedo is enabled, which happens only when _stackRedo has items.
                 editTreeState = (Dictionary<String, TreeView>)_stackRedo.Pop();
@@ -891,8 +873,8 @@ namespace XmlProject
                 {
                     _stack = new Stack();
                 }
-                leftNode = Copy(treeViewLeft);
-                rightNode = Copy(treeViewRight);
+                TreeView leftNode = Copy(treeViewLeft);
+                TreeView rightNode = Copy(treeViewRight);
                 stateTreeview.Add("left", leftNode);
                 stateTreeview.Add("right", rightNode);
                 _stack.Push(stateTreeview);
@@ -1024,10 +1006,6 @@ namespace XmlProject
         {
             if (_type == "TreeView")
             {
-                TreeView leftNode = new TreeView();
-                TreeView rightNode = new TreeView();
-                leftNode.Nodes.Clear();
-                rightNode.Nodes.Clear();
                 if (_stack != null && _stack.Count > 0)
                 {
                     if (_stackRedo == null)
@@ -1035,8 +1013,8 @@ namespace XmlProject
                         _stackRedo = new Stack();
                     }
                     stateTreeview = new Dictionary<string, TreeView>();
-                    leftNode = Copy(treeViewLeft);
-                    rightNode = Copy(treeViewRight);
+                    TreeView leftNode = Copy(treeViewLeft);
+                    TreeView rightNode = Copy(treeViewRight);
                     stateTreeview.Add("left", leftNode);
                     stateTreeview.Add("right", rightNode);
                     _stackRedo.Push(stateTreeview);
@@ -1168,13 +1146,9 @@ namespace XmlProject
         {
             if (_type == "TreeView")
             {
-                TreeView leftNode = new TreeView();
-                TreeView rightNode = new TreeView();
-                leftNode.Nodes.Clear();
-                rightNode.Nodes.Clear();
                 stateTreeview = new Dictionary<String, TreeView>();
-                leftNode = Copy(treeViewLeft);
-                rightNode = Copy(treeViewRight);
+                TreeView leftNode = Copy(treeViewLeft);
+                TreeView rightNode = Copy(treeViewRight);
                 stateTreeview.Add("left", leftNode);
                 stateTreeview.Add("right", rightNode);
                 if (_stack == null)
@@ -1189,8 +1163,6 @@ namespace XmlProject
 
                 ListView slv = new ListView();
                 ListView dlv = new ListView();
-                slv.Items.Clear();
-                dlv.Items.Clear();
                 ListViewItem[] s = new ListViewItem[lvSource.Items.Count];
                 ListViewItem[] d = new ListViewItem[lvDestination.Items.Count];
                 for (int i = 0; i < s.Length; i++)
@@ -1223,10 +1195,9 @@ namespace XmlProject
         /// </summary>
         private void ChangeColor(DifferenceEngine.DiffResultSpan drsFirst)
         {
-            int i = 0;
             if (drsFirst != null)
             {
-                for (i = 0; i < drsFirst.Length; i++)
+                for (int i = 0; i < drsFirst.Length; i++)
                 {
                     lvDestination.Items[drsFirst.DestinationItemIndex + i].BackColor = Color.FromArgb(int.Parse(_fcHighlightDiffColor));
                     lvSource.Items[drsFirst.SourceItemIndex + i].BackColor = Color.FromArgb(int.Parse(_fcHighlightDiffColor));
@@ -1446,9 +1417,8 @@ namespace XmlProject
                         beforeRightMerge = _tempRightContents;
                     }
                 }
-                _leftDocument = new XmlDocument();
-                // This replaces the new empty document with xDocument, which TempSaveChanges may
-                // have updated through its ref parameter.
+                // xDocument is the document that TempSaveChanges may have updated through its ref
+                // parameter.
                 _leftDocument = xDocument;
 
                 if(_type=="TreeView")
