@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using System.Xml;
-using System.Security.Cryptography;
 
 namespace XmlProject
 {
@@ -58,14 +57,14 @@ namespace XmlProject
                     {
                         // Type passes through unchanged, Scope becomes 0 or 1, and any other Scope
                         // value gives null, which is written as a single space.
-                        string value = TagPropertiesValuesXMLCheck(s.Name.ToString(), s.Value.ToString());
+                        string value = TagPropertiesValuesXMLCheck(s.Name.ToString(), s.Value);
                         if (String.IsNullOrEmpty(value))
                             value = " ";
                         mappingStream.Append(value + "|");
                     }
                     else
                     {
-                        if (string.IsNullOrEmpty(s.Value.ToString()))
+                        if (string.IsNullOrEmpty(s.Value))
                             mappingStream.Append(s.Value + " |");
                         else
                             mappingStream.Append(s.Value + "|");
@@ -102,7 +101,7 @@ namespace XmlProject
                         }
                         else if (p.Name == "RetentiveValue")
                         {
-                            string parameterValue = ParameterValuesXMLCheck(p.Name.ToString(), p.Value.ToString());
+                            string parameterValue = ParameterValuesXMLCheck(p.Name.ToString(), p.Value);
                             if (String.IsNullOrEmpty(parameterValue))
                                 parameterValue = " ";
                             // The leading 1 is written as a fixed column ahead of the translated
@@ -111,11 +110,11 @@ namespace XmlProject
                         }
                         else
                         {
-                            if (string.IsNullOrEmpty(p.Value.ToString()))
+                            if (string.IsNullOrEmpty(p.Value))
                                 mappingStream.Append(p.Value + " |");
                             else
                             {
-                                string parameterValue = ParameterValuesXMLCheck(p.Name.ToString(), p.Value.ToString());
+                                string parameterValue = ParameterValuesXMLCheck(p.Name.ToString(), p.Value);
                                 if (String.IsNullOrEmpty(parameterValue))
                                     parameterValue = " ";
                                 mappingStream.Append(parameterValue + "|");
@@ -159,7 +158,7 @@ namespace XmlProject
                         }
                         else if (p.Name == "Translation")
                         {
-                            string alarmValue = AlarmValuesXMLCheck(p.Name.ToString(), p.Value.ToString());
+                            string alarmValue = AlarmValuesXMLCheck(p.Name.ToString(), p.Value);
                             if (String.IsNullOrEmpty(alarmValue))
                                 alarmValue = " ";
                             mappingStream.Append("3|" + alarmValue + "|");
@@ -177,7 +176,7 @@ namespace XmlProject
                         // removes an extra '|' on the end of '\D' found within a Selection or CustomField element
                         else if (p.Name.ToString().Contains("Selection") || p.Name.ToString().Contains("CustomField"))
                         {
-                            string alarmSelection = AlarmValuesXMLCheck(p.Name.ToString(), p.Value.ToString());
+                            string alarmSelection = AlarmValuesXMLCheck(p.Name.ToString(), p.Value);
                             if (String.IsNullOrEmpty(alarmSelection))
                                 alarmSelection = " ";
                             if (p.Name.ToString().Contains("CustomField"))
@@ -193,7 +192,7 @@ namespace XmlProject
                         {
                             // An empty RateUnit goes on to AlarmValuesXMLCheck, so that it is
                             // still counted as a message.
-                            if (string.IsNullOrEmpty(p.Value.ToString()) && p.Name != "RateUnit")
+                            if (string.IsNullOrEmpty(p.Value) && p.Name != "RateUnit")
                                 mappingStream.Append(p.Value + " |");
                             //these are to skip some elements that are empty in the xml but should not be empty in sql
                             else if (p.Name == "Alarm")
@@ -202,7 +201,7 @@ namespace XmlProject
                             }
                             else
                             {
-                                string alarmValue = AlarmValuesXMLCheck(p.Name.ToString(), p.Value.ToString());
+                                string alarmValue = AlarmValuesXMLCheck(p.Name.ToString(), p.Value);
                                 if (String.IsNullOrEmpty(alarmValue))
                                     alarmValue = " ";
                                 mappingStream.Append(alarmValue + "|");
@@ -250,18 +249,18 @@ namespace XmlProject
                             else
                                 mappingStream.Append("." + p.Value + ">|");
                         }
-                        string historyPropertie = p.Value;
-                        if (String.IsNullOrEmpty(historyPropertie))
-                            historyPropertie = " ";
+                        string historyProperty = p.Value;
+                        if (String.IsNullOrEmpty(historyProperty))
+                            historyProperty = " ";
                         if (p.Name == "HistoryEnabled")
                         {
                             // HistoryEnabled gets a fixed leading 1 column. Its value is copied as
                             // is, with no Enabled/Disabled translation.
-                            mappingStream.Append("1|" + historyPropertie + "|");
+                            mappingStream.Append("1|" + historyProperty + "|");
                         }
                         else if (p.Name != "ArrayIndex" && p.Name != "ClassMemberName")
                         {
-                            mappingStream.Append(historyPropertie + "|");
+                            mappingStream.Append(historyProperty + "|");
                         }
                     }
                     mappingStream.Append(Environment.NewLine);
@@ -275,36 +274,36 @@ namespace XmlProject
                 {
                     XDocument itemParameters_Select = XDocument.Parse(itemParameters[z].ToString());
                     firstTimeBool = false;
-                    foreach (XElement no in itemParameters_Select.Descendants())
+                    foreach (XElement p in itemParameters_Select.Descendants())
                     {
                         if (!firstTimeBool)
                         {
                             firstTimeBool = true;
                             continue;
                         }
-                        if (no.Name == "ArrayIndex")
+                        if (p.Name == "ArrayIndex")
                         {
-                            mappingStream.Append("<[" + no.Value + "]");
+                            mappingStream.Append("<[" + p.Value + "]");
                         }
-                        if (no.Name == "ClassMemberName")
+                        if (p.Name == "ClassMemberName")
                         {
-                            if (no.Value == "")
+                            if (p.Value == "")
                                 mappingStream.Append(">|");
                             else
-                                mappingStream.Append("." + no.Value + ">|");
+                                mappingStream.Append("." + p.Value + ">|");
                         }
-                        string historyPropertie = no.Value;
-                        if (String.IsNullOrEmpty(historyPropertie))
-                            historyPropertie = " ";
-                        if (no.Name == "Used")
+                        string itemParameter = p.Value;
+                        if (String.IsNullOrEmpty(itemParameter))
+                            itemParameter = " ";
+                        if (p.Name == "Used")
                         {
                             // Used gets the same fixed leading 1 column as HistoryEnabled, and its
                             // value is also not translated.
-                            mappingStream.Append("1|" + historyPropertie + "|");
+                            mappingStream.Append("1|" + itemParameter + "|");
                         }
-                        else if (no.Name != "ArrayIndex" && no.Name != "ClassMemberName")
+                        else if (p.Name != "ArrayIndex" && p.Name != "ClassMemberName")
                         {
-                            mappingStream.Append(historyPropertie + "|");
+                            mappingStream.Append(itemParameter + "|");
                         }
                     }
                     mappingStream.Append(Environment.NewLine);
